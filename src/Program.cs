@@ -27,7 +27,7 @@ namespace _meltebex
                 // Waits for Enter so the window stays open after the verdict.
                 Console.ReadLine();
             }
-            else if (idade >= 60 && tempo > 25)
+            else if (idade >= 60 && tempo >= 25)
             {
                 Console.WriteLine("Parabéns você está aprovado, pode aposentar Sr.");
                 Console.ReadLine();
